@@ -1,0 +1,79 @@
+using DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
+{
+    /// <summary>
+    /// Guardian of a child patient; strings default to empty, but the address stays null unless
+    /// parsed.
+    /// </summary>
+    [DataContract]
+    public class ELRGuardianDTO
+    {
+        /// <summary>
+        /// This is a read-only list of fields that may be required to populate an ELRGuardianDTO object.
+        /// This list can be consulted to understand how different circumstances may produce populated or null properties on an ELRGuardianDTO object.
+        /// </summary>
+        public static IReadOnlyCollection<RequiredFields> requirementList { get; } = new ReadOnlyCollection<RequiredFields>(
+        [
+            RequiredFields.ChildPatientGuardianName
+        ]);
+
+        /// <summary>
+        /// False until the parser confirms the required guardian name is present.
+        /// </summary>
+        [DataMember]
+        public bool requiredElements { get; set; } = false;
+
+        [DataMember]
+        public ELRAddressDTO GuardianAddress { get; set; }
+
+        /// <summary>
+        /// Starts empty so callers can add phones without a null check.
+        /// </summary>
+        [DataMember]
+        public List<ELRTelephoneNumberDTO> GuardianPhoneList { get; set; } = [];
+
+        /// <summary>
+        /// Errors found while parsing this guardian; an empty list means none were recorded.
+        /// </summary>
+        [DataMember]
+        public List<string> parserErrors { get; set; } = [];
+
+        [DataMember]
+        public string FirstName { get; set; } = string.Empty;
+
+        [DataMember]
+        public string LastName { get; set; } = string.Empty;
+
+        [DataMember]
+        public string NamePrefix { get; set; } = string.Empty;
+
+        [DataMember]
+        public string NameSuffix { get; set; } = string.Empty;
+
+        [DataMember]
+        public string Degree { get; set; } = string.Empty;
+
+        [DataMember]
+        public string MiddleName { get; set; } = string.Empty;
+
+        [DataMember]
+        public string RoleCode { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Single area code and number held alongside the phone list; the two are not kept in sync
+        /// here.
+        /// </summary>
+        [DataMember]
+        public string AreaCode { get; set; } = string.Empty;
+
+        [DataMember]
+        public string PhoneNumber { get; set; } = string.Empty;
+
+        [DataMember]
+        public string RelationshipType { get; set; } = string.Empty;
+    }
+}
