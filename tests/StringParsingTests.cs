@@ -1,0 +1,35 @@
+using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
+using Xunit;
+
+namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
+
+/// <summary>
+/// Job 5: string parsing through StringHelpers and DTO.Helpers.
+/// </summary>
+public class StringParsingTests
+{
+    [Fact]
+    public void ParsesGoodTextAndGivesTheDocumentedFallbackForNullBlankOrBadText()
+    {
+        var guid = Guid.NewGuid();
+        Assert.Equal(guid, guid.ToString().SafeParseGuid());
+        Assert.Equal(42, "42".SafeParseNullableInt());
+        Assert.Equal(7, "7".SafeParseInt(3));
+        Assert.Equal(" a ", " a ".Nullify());
+
+        Assert.Null("  ".Nullify());
+        Assert.Equal(Guid.Empty, "not a guid".SafeParseGuid());
+        Assert.Null("2.5".SafeParseNullableInt());
+        Assert.Null(((string)null).SafeParseNullableDouble());
+        Assert.Null("yesterday".SafeParseNullableDate());
+        Assert.Equal(3, "12a".SafeParseInt(3));
+        Assert.Equal(string.Empty, ((int?)null).SafeToString());
+    }
+
+    [Fact]
+    public void EnumsParseFromNumbersOnly()
+    {
+        Assert.Equal(DayOfWeek.Tuesday, "2".SafeParseNullableEnum<DayOfWeek>());
+        Assert.Null("Tuesday".SafeParseNullableEnum<DayOfWeek>());
+    }
+}
