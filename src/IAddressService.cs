@@ -10,6 +10,7 @@ using System.Text.Json.Serialization;
 using ProtoBuf.Grpc;
 using ProtoBuf.Grpc.Configuration;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Environmental;
+using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Entities;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract
 {

@@ -22,10 +22,10 @@ public interface IClinicalCaseService : IBaseService
     Response<DTO.ClinicalCase.PotteryUtensilsDTO> UpdatePotteryUtensils(DTO.ClinicalCase.PotteryUtensilsDTO potteryUtensilsStruct);
 
     [OperationContract]
-    Response<DTO.ClinicalCase.NoteDTO> GetNoteStruct(int noteIdentifier);
+    Response<DTO.Support.HHLPSSNoteDTO> GetNoteStruct(int noteIdentifier);
 
     [OperationContract]
-    Response<DTO.ClinicalCase.NoteDTO> SaveNote(DTO.ClinicalCase.NoteDTO noteStruct);
+    Response<DTO.Support.HHLPSSNoteDTO> SaveNote(DTO.Support.HHLPSSNoteDTO noteStruct);
 
     [OperationContract]
     Response DeleteNote(int noteIdentifier);
@@ -35,5 +35,5 @@ public interface IClinicalCaseService : IBaseService
     /// each is one identifier of the case, organization, provider or person.
     /// </summary>
     [OperationContract]
-    Response<DTO.ClinicalCase.NoteDTO[]> GetPersonNoteList(string clinicalPublicHealthCaseIdentifier, string environmentalPublicHealthCaseIdentifier, string organizationIdentifier, string providerIdentifier, string personIdentifier);
+    Response<DTO.Support.HHLPSSNoteDTO[]> GetPersonNoteList(string clinicalPublicHealthCaseIdentifier, string environmentalPublicHealthCaseIdentifier, string organizationIdentifier, string providerIdentifier, string personIdentifier);
 }

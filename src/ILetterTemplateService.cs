@@ -5,7 +5,6 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract
     using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
     using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support.Letters;
     using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.TemplateLetter;
-    using DALRIVIK.Lead.HHLPSS.Service.Contract.Helper;
     using Common;
     using Dynamic;
     using CoreWCF;

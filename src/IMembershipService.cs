@@ -6,7 +6,6 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract
     using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
     using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.UserManagement;
     using DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;
-    using DALRIVIK.Lead.HHLPSS.Service.Contract.Helper;
     using Common;
     using Dynamic;
 

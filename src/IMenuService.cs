@@ -1,9 +1,7 @@
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract
 {
     using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
-    using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Common;
     using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support;
-    using DALRIVIK.Lead.HHLPSS.Service.Contract.Helper;
     using Common;
     using Dynamic;
     using CoreWCF;

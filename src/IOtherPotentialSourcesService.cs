@@ -2,7 +2,6 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract
 {
     using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
     using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase;
-    using DALRIVIK.Lead.HHLPSS.Service.Contract.Helper;
     using Common;
     using Dynamic;
     using CoreWCF;

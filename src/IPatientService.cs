@@ -4,8 +4,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.UserManagement;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests;
 using CoreWCF;
-using CoreWCF.Web;
-using Protogen;
 using ProtoBuf.Grpc.Configuration;
 using ServiceAttribute = ProtoBuf.Grpc.Configuration.ServiceAttribute;
 

@@ -2,7 +2,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Logging;
 using CoreWCF;
-using CoreWCF.Web;
 using ProtoBuf.Grpc.Configuration;
 using ServiceAttribute = ProtoBuf.Grpc.Configuration.ServiceAttribute;
 

@@ -4,7 +4,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.UserManagement;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;
 using CoreWCF;
-using CoreWCF.Web;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract
 {

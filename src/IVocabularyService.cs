@@ -1,11 +1,9 @@
 using CoreWCF;
-using CoreWCF.Web;
 using System.Collections.Generic;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.UserManagement;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests;
-using Protogen;
 using ProtoBuf.Grpc.Configuration;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 using ServiceAttribute = ProtoBuf.Grpc.Configuration.ServiceAttribute;

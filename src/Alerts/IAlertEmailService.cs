@@ -1,5 +1,4 @@
 using CoreWCF;
-using CoreWCF.Web;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 using ServiceAttribute = ProtoBuf.Grpc.Configuration.ServiceAttribute;

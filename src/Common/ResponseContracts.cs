@@ -277,4 +277,70 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Common
             return rsp;
         }
     }
+
+    /// <summary>
+    /// Response from any handler, carrying the handler's data
+    /// </summary>
+    /// <typeparam name="T">Data being returned</typeparam>
+    [ProtoBuf.ProtoContract]
+    public class Response<T> : IResponse<T>
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether this instance is success.
+        /// </summary>
+        [ProtoBuf.ProtoMember(1)]
+        public bool IsSuccess { get; set; }
+
+        /// <summary>
+        /// Gets or sets the error message.
+        /// </summary>
+        [ProtoBuf.ProtoMember(2)]
+        public string ErrorMessage { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Gets or sets the data.
+        /// </summary>
+        [ProtoBuf.ProtoMember(3)]
+        public T Data { get; set; }
+
+        /// <summary>
+        /// Checks the error and returns the data.
+        /// </summary>
+        /// <exception cref="HHLPSSRemoteCallException">thrown when there is a failure in the call</exception>
+        public T CheckErrorAndThrow()
+        {
+            return this.CheckErrorAndThrow(null);
+        }
+
+        /// <summary>
+        /// Checks the error and returns the data.
+        /// </summary>
+        /// <param name="optionalError">The optional error, added on a new line.</param>
+        /// <exception cref="HHLPSSRemoteCallException">thrown when there is a failure in the call</exception>
+        public T CheckErrorAndThrow(string optionalError)
+        {
+            ResponseLogic.ThrowIfError(this, optionalError);
+            return this.Data;
+        }
+
+        /// <summary>
+        /// Makes this instance a success with the data.
+        /// </summary>
+        /// <param name="data">The data.</param>
+        public void PerformSuccess(T data)
+        {
+            this.IsSuccess = true;
+            this.Data = data;
+        }
+
+        /// <summary>
+        /// Makes this instance a failure.
+        /// </summary>
+        /// <param name="errorMessage">The error message.</param>
+        public void PerformError(string errorMessage)
+        {
+            this.ErrorMessage = errorMessage;
+            this.IsSuccess = false;
+        }
+    }
 }

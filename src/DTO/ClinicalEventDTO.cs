@@ -1,5 +1,4 @@
 using DALRIVIK.Lead.HHLPSS.Entity.BusinessObjects;
-using DALRIVIK.Lead.HHLPSS.Service.Contract.BusinessObjects;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO
 {

@@ -1,4 +1,3 @@
-using DALRIVIK.Lead.HHLPSS.SharedEnums.LookUpTables;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO
 {

@@ -1,4 +1,3 @@
-using HL7MessageVersion = DALRIVIK.Lead.HHLPSS.SharedEnums.Enumerations.HL7MessageVersion;
 
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;

@@ -2,7 +2,6 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Environmental
 {
     using System;
     using System.ServiceModel;
-    using CoreWCF.Configuration;
     using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Melissa.Geocoder;
     using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 

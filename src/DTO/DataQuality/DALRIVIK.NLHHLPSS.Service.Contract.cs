@@ -92,7 +92,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.DataQuality
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase
 {
     [System.Serializable]
-    public class ConstructionHistoryDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO>
+    public class ConstructionHistoryDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO>
     {
         public System.Int32? EstimatedYearBuilt { get; set; }
         public bool BuiltPre1978 { get; set; }
@@ -134,7 +134,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase
         public    System.DateTime renovationCmpltDate { get; set; }
     }
     [System.Serializable]
-    public class ConstructionHistoryEventDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryEventDTO>
+    public class ConstructionHistoryEventDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryEventDTO>
     {
         public DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO ClinicalConstructionHistory { get; set; }
         public DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO EnvironmentalConstructionHistory { get; set; }
@@ -286,7 +286,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         public DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.UserManagement.IdDescriptionDTO LabMethod { get; set; }
     }
     [System.Serializable]
-    public class CaseDispositionEventDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CaseDispositionEventDTO>
+    public class CaseDispositionEventDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CaseDispositionEventDTO>
     {
         /// <summary>
         /// The status is kept as a nullable int behind an enum-typed property; null stays null both
@@ -343,7 +343,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         public System.Int32? ClericalErrorBloodIdentifier { get; set; }
     }
     [System.Serializable]
-    public class CaseHeightWeightDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CaseHeightWeightDTO>
+    public class CaseHeightWeightDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CaseHeightWeightDTO>
     {
         /// <summary>
         /// MeasurementDate is a string, not a DateTime, so its format is whatever the caller
@@ -388,7 +388,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         public string ClosedBy { get; set; }
     }
     [System.Serializable]
-    public class CaseInitiationEventDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CaseInitiationEventDTO>
+    public class CaseInitiationEventDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CaseInitiationEventDTO>
     {
         /// <summary>
         /// Each enum-typed property below keeps its value as a nullable int; null is kept as null,
@@ -517,7 +517,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         public System.Int32? JurisdictionId { get; set; }
     }
     [System.Serializable]
-    public class CaseProviderInformationDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CaseProviderInformationDTO>
+    public class CaseProviderInformationDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CaseProviderInformationDTO>
     {
         /// <summary>
         /// Backed by a nullable int; null reads back as null and any number is cast to YesNoUnknown
@@ -549,7 +549,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         public System.Nullable<System.DateTime> PcpContacted { get; set; }
     }
     [System.Serializable]
-    public class CeramicUsedDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CeramicUsedDTO>
+    public class CeramicUsedDTO : DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalEventDTO<DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.CeramicUsedDTO>
     {
         public System.Int32? TestKitResult { get; set; }
         public System.Int32? SampleCollected { get; set; }

@@ -1,4 +1,3 @@
-using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Base;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.DataQuality
 {

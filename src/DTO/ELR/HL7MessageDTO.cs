@@ -4,7 +4,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;
 
 
 using PatientInfoDTO = DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.PatientInfoDTO;
-using PatientOrder = DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Entities.PatientOrder;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
 {

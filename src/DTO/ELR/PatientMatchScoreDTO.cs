@@ -1,4 +1,3 @@
-using DALRIVIK.Lead.HHLPSS.Service.Contract.Shared;
 using ProtoBuf;
 using System;
 using System.Runtime.Serialization;

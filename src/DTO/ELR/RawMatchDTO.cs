@@ -1,5 +1,4 @@
 using System;
-using DALRIVIK.Lead.HHLPSS.Service.Contract.Shared;
 using System.Runtime.Serialization;
 using ProtoBuf;
 

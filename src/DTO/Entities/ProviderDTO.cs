@@ -93,6 +93,6 @@ public class ProviderDTO
     /// </summary>
     public int? SelectedMatchIdentifier { get; set; }
     public string SelectedItemReason { get; set; }
-    public Entities.DupeProviderCandidateListingDTO[] DuplicateCandidateList { get; set; }
+    public DedupEntities.DupeProviderCandidateListingDTO[] DuplicateCandidateList { get; set; }
     #endregion
 }

@@ -1,4 +1,3 @@
-using DALRIVIK.Lead.HHLPSS.Service.Contract.BusinessObjects.EventBase;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support
 {

@@ -1,6 +1,5 @@
 using System;
 
-using DALRIVIK.Lead.HHLPSS.Service.Contract.BusinessObjects.EventBase;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support
 {

@@ -1,6 +1,7 @@
 using ProtoBuf;
 using System.Runtime.Serialization;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Environmental;
+using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Entities;
 
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Addresses;

@@ -1,0 +1,9 @@
+namespace DALRIVIK.Lead.HHLPSS.SharedEnums
+{
+    /// <summary>
+    /// Mode of a deduplication. Stored as its int code.
+    /// </summary>
+    public enum DedupMode
+    {
+    }
+}

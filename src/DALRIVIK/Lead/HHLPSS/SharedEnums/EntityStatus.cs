@@ -1,0 +1,9 @@
+namespace DALRIVIK.Lead.HHLPSS.SharedEnums
+{
+    /// <summary>
+    /// Status of an entity record. Stored as its int code.
+    /// </summary>
+    public enum EntityStatus
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.EntityMaint
+{
+    /// <summary>
+    /// Serializable data carrier for one observation request (OBR) segment.
+    /// </summary>
+    [Serializable]
+    public class HL7OBRSegmentDTO
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Location
+{
+    /// <summary>
+    /// A city.
+    /// </summary>
+    [Serializable]
+    public class CityDTO
+    {
+    }
+}

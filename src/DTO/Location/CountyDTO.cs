@@ -1,0 +1,10 @@
+namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Location
+{
+    /// <summary>
+    /// A county.
+    /// </summary>
+    [Serializable]
+    public class CountyDTO
+    {
+    }
+}
