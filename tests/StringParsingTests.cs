@@ -1,4 +1,5 @@
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
+using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO;
 using Xunit;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
@@ -31,5 +32,24 @@ public class StringParsingTests
     {
         Assert.Equal(DayOfWeek.Tuesday, "2".SafeParseNullableEnum<DayOfWeek>());
         Assert.Null("Tuesday".SafeParseNullableEnum<DayOfWeek>());
+    }
+
+    [Fact]
+    public void DtoHelpersGiveNullOrEmptyForMissingValuesAndWriteEnumsAsNumbers()
+    {
+        Assert.Equal(12, Helpers.SafeIntParse("12"));
+        Assert.Null(Helpers.SafeIntParse("12a"));
+        Assert.Null(Helpers.SafeDateParse(" "));
+        Assert.Null(Helpers.SafeGuidParse(null));
+        var guid = Guid.NewGuid();
+        Assert.Equal(guid, Helpers.SafeGuidParse(guid.ToString()));
+
+        Assert.Equal("2", DayOfWeek.Tuesday.ToSafeString());
+        Assert.Equal("5", ((DayOfWeek?)DayOfWeek.Friday).ToSafeString());
+        Assert.Equal(string.Empty, ((DayOfWeek?)null).ToSafeString());
+        Assert.Equal("abc", "abc".ToSafeString());
+        Assert.Equal(string.Empty, ((int?)null).ToSafeString());
+        Assert.Equal(string.Empty, ((DateTime?)null).ToSafeStringDateOnly());
+        Assert.Equal(new DateTime(2026, 3, 4).ToString("MM/dd/yyyy"), ((DateTime?)new DateTime(2026, 3, 4, 15, 0, 0)).ToSafeStringDateOnly());
     }
 }

@@ -28,8 +28,13 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Common
         /// <exception cref="ArgumentNullException">The provided data object is null, but nulls are not allowed</exception>
         public static ResponseList<T> ToResponseList<T>(this Response<IList<T>> rsp)
         {
-            // Neither IsSuccess nor ErrorMessage of rsp is checked. A null Data throws even when
-            // rsp reports a failure.
+            // A failure is passed through with its message before Data is inspected, so only a
+            // successful response with null Data throws.
+            if (!rsp.IsSuccess)
+            {
+                return new ResponseList<T> { IsSuccess = false, ErrorMessage = rsp.ErrorMessage };
+            }
+
             return new ResponseList<T>
             {
                 IsSuccess = true,
@@ -72,12 +77,13 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Common
         /// <returns>returns the created list</returns>
         public static ResponseListNullable<T> ToResponseListNullable<T>(this Response<IList<T>> rsp)
         {
-            // rsp.IsSuccess is not copied; the result is always marked successful. A null Data
-            // becomes IsNull true, which is not an error.
+            // IsSuccess and ErrorMessage are copied, so a failure stays a failure. On success a
+            // null Data becomes IsNull true, which is not an error.
             return new ResponseListNullable<T>
             {
                 RawData = rsp.Data?.ToList(),
-                IsSuccess = true,
+                IsSuccess = rsp.IsSuccess,
+                ErrorMessage = rsp.ErrorMessage,
                 IsNull = rsp.Data == null
             };
         }

@@ -19,12 +19,12 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic
         public ConfigMelissa CfgMelissa => _cfgMelissa.CurrentValue;
 
         /// <summary>
-        /// This key lookup always throws. Any path that reaches it without options, such as the
-        /// parameterless constructor, fails at the call.
+        /// Reads the value that DefaultBindingsHelper.PopulateAppSettingValue kept under the key;
+        /// null when the key was never given.
         /// </summary>
         private string GetConfigValue(string key)
         {
-            throw new NotSupportedException();
+            return DefaultBindingsHelper.AppSettings.TryGetValue(key, out var value) ? value : null;
         }
 
         private static DefaultBindings _commonRef;
@@ -105,9 +105,8 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic
             if (_cfg != null)
                 return _cfg.CurrentValue.NoHostHTTPS;
 
-            // Reads the same "NoHostHTTP" key as the HTTP check, so without options both methods
-            // give the same answer.
-            return bool.TryParse(GetConfigValue("NoHostHTTP"), out var val) && val;
+            // Reads the "NoHostHTTPS" key, as the options path reads NoHostHTTPS.
+            return bool.TryParse(GetConfigValue(ConfigApi.AppKeyNoHostHTTPS), out var val) && val;
         }
 
         /// <summary>
@@ -221,7 +220,6 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic
             {
                 case ServiceHostType.HHLPSSWebService:
                     // Falls back from the options value to the key lookup and then to "localhost".
-                    // Without options, the key lookup throws before the default is reached.
                     return _cfg?.CurrentValue?.HHLPSSWebService_Host
                         ?? GetConfigValue(ConfigApi.AppKeyHost_HHLPSSWebService)
                         ?? "localhost";
@@ -429,7 +427,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic
                 TextEncoding = System.Text.Encoding.UTF8,
                 TransferMode = TransferMode.Buffered,
                 MessageEncoding = WSMessageEncoding.Text,
-                UseDefaultWebProxy = true,
+                UseDefaultWebProxy = string.IsNullOrWhiteSpace(cfgMelissa.Proxy),
                 AllowCookies = false,
                 BypassProxyOnLocal = false,
                 MaxBufferPoolSize = 524288
@@ -443,8 +441,8 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic
                 System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
             httpBinding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
 
-            // An explicit proxy is set only when one is configured, and the default system proxy
-            // stays enabled alongside it.
+            // An explicit proxy is set only when one is configured, and then it replaces the
+            // default system proxy.
             if (!string.IsNullOrWhiteSpace(proxy))
                 httpBinding.ProxyAddress = new Uri(proxy);
             return httpBinding;
