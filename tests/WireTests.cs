@@ -4,6 +4,7 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests;
+using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Alerts;
 using ProtoBuf;
 using Xunit;
 
@@ -66,5 +67,23 @@ public class WireTests
         Assert.Equal(9, back.Patient.PatientIdentifier);
         Assert.Equal("555-0100", Assert.Single(back.GuardianList).Phone);
         Assert.Equal("elr", back.ModifiedBy);
+    }
+
+    [Fact]
+    public void ZeroAndFalseSurviveTheWireAndUnsetMembersKeepTheirInitialValues()
+    {
+        var request = RoundTrip(new ReqAlertsByReceipient { JurisdictionId = 4, IsGetAllRecipients = false });
+        Assert.Equal(4, request.JurisdictionId);
+        Assert.False(request.IsGetAllRecipients);
+        var thresholds = RoundTrip(new EntityMatchThresholdDTO { MatchScoreAddressExact = 0, MatchScoreAddressPartial = 0 });
+        Assert.Equal((0, 0), (thresholds.MatchScoreAddressExact, thresholds.MatchScoreAddressPartial));
+        var scores = RoundTrip(new MatchResultsDTO { ExactMatchScore = 0, PartialMatchScore = 0, CandidateMatchScore = 0 });
+        Assert.Equal((0, 0, 0), (scores.ExactMatchScore, scores.PartialMatchScore, scores.CandidateMatchScore));
+
+        Assert.True(RoundTrip(new ReqAlertsByReceipient()).IsGetAllRecipients);
+        var unsetThresholds = RoundTrip(new EntityMatchThresholdDTO());
+        Assert.Equal((90, 50), (unsetThresholds.MatchScoreAddressExact, unsetThresholds.MatchScoreAddressPartial));
+        var unsetScores = RoundTrip(new MatchResultsDTO());
+        Assert.Equal((-1, -1, -1), (unsetScores.ExactMatchScore, unsetScores.PartialMatchScore, unsetScores.CandidateMatchScore));
     }
 }

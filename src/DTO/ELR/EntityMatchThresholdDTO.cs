@@ -22,7 +22,9 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
         /// Only the address scores have defaults here (90 exact, 50 partial). The patient scores
         /// start at zero unless the sender sets them.
         /// </summary>
+        [System.ComponentModel.DefaultValue(90)]
         [DataMember, ProtoBuf.ProtoMember(8)] public int MatchScoreAddressExact { get; set; } = 90;
+        [System.ComponentModel.DefaultValue(50)]
         [DataMember, ProtoBuf.ProtoMember(9)] public int MatchScoreAddressPartial { get; set; } = 50;
     }
 }

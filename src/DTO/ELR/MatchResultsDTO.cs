@@ -21,8 +21,11 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
         /// <summary>
         /// -1 marks a score that was never set.
         /// </summary>
+        [System.ComponentModel.DefaultValue(-1)]
         [ProtoBuf.ProtoMember(5)] [DataMember] public int ExactMatchScore { get; set; } = -1;
+        [System.ComponentModel.DefaultValue(-1)]
         [ProtoBuf.ProtoMember(6)] [DataMember] public int PartialMatchScore { get; set; } = -1;
+        [System.ComponentModel.DefaultValue(-1)]
         [ProtoBuf.ProtoMember(7)] [DataMember] public int CandidateMatchScore { get; set; } = -1;
         [ProtoBuf.ProtoMember(8)] [DataMember] public PatientMatchScoreDTO MaxScores { get; set; }
 

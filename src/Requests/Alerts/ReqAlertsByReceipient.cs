@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Alerts;
@@ -13,5 +14,6 @@ public class ReqAlertsByReceipient
     [ProtoMember(2)]
     public int AlertType { get; set; }
     [ProtoMember(3)]
+    [DefaultValue(true)]
     public bool IsGetAllRecipients { get; set; } = true;
 }
