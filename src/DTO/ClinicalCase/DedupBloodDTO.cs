@@ -7,8 +7,11 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
     /// DedupBlood_DTO
     /// </summary>
     [DataContract]
+    [ProtoBuf.ProtoContract]
     public class DedupBloodDTO : BloodTestDTO
     {
+        [ProtoBuf.ProtoMember(1)]
+        [DataMember]
         public int PersonIdentifier { get; set; }
 
         /// <summary>

@@ -226,6 +226,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
     }
     [System.Runtime.Serialization.DataContract]
     [ProtoBuf.ProtoContractAttribute()]
+    [ProtoBuf.ProtoIncludeAttribute(1001, typeof(DedupBloodDTO))]
     public class BloodTestDTO
     {
         /// <summary>

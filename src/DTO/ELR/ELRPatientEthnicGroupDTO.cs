@@ -7,12 +7,14 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
     /// Ethnicity is either Hispanic or Non-Hispanic.
     /// </summary>
     [DataContract]
+    [ProtoBuf.ProtoContract]
     public class ELRPatientEthnicGroupDTO : ELRCodedElementDTO
     {
         /// <summary>
-        /// No parameterless constructor, so serializers that need one cannot rebuild this type
-        /// through a constructor.
+        /// Used only by the serializer.
         /// </summary>
+        private ELRPatientEthnicGroupDTO() { }
+
         public ELRPatientEthnicGroupDTO(string value, string display)
         {
             CodeValue = value;

@@ -6,6 +6,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
     /// Data transfer object defining an HL7 FHIR Race.
     /// </summary>
     [DataContract]
+    [ProtoBuf.ProtoContract]
     public class ELRPatientRaceDTO : ELRCodedElementDTO
     {
         /// <summary>

@@ -8,13 +8,20 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
     /// string, so leading zeros and blank values stay exactly as received.
     /// </summary>
     [DataContract]
+    [ProtoBuf.ProtoContract]
     public class ELRTelephoneNumberDTO
     {
+        [ProtoBuf.ProtoMember(1)]
         [DataMember] public string AreaCode { get; set; }
+        [ProtoBuf.ProtoMember(2)]
         [DataMember] public string PhoneNumber { get; set; }
+        [ProtoBuf.ProtoMember(3)]
         [DataMember] public string CountryCode { get; set; }
+        [ProtoBuf.ProtoMember(4)]
         [DataMember] public string PhoneType { get; set; }
+        [ProtoBuf.ProtoMember(5)]
         [DataMember] public string EquipmentType { get; set; }
+        [ProtoBuf.ProtoMember(6)]
         [DataMember] public string Extension { get; set; }
 
         /// <summary>
@@ -25,6 +32,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
         ///  F = Fax
         ///  B = Beeper
         /// </summary>
+        [ProtoBuf.ProtoMember(7)]
         [DataMember] public string CommunicationUseCode { get; set; }
 
 

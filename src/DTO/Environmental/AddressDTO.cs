@@ -107,55 +107,68 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Environmental
         }
     }
 
-    /// <summary>
-    /// This type has no ProtoContract, so it travels only as a data contract.
-    /// </summary>
     [DataContract]
+    [ProtoContract]
     public class AddressExtensionDTO
     {
         [DataMember]
+        [ProtoMember(1)]
         public string ParcelNumber { get; set; } = string.Empty;
 
         [DataMember]
+        [ProtoMember(2)]
         public IdDescriptionDTO? DwellingType { get; set; }
 
         [DataMember]
+        [ProtoMember(3)]
         public int? NoofUnits { get; set; }
 
         [DataMember]
+        [ProtoMember(4)]
         public bool HighRiskStructure { get; set; }
 
         [DataMember]
+        [ProtoMember(5)]
         public IdDescriptionDTO? OwnershipType { get; set; }
 
         [DataMember]
+        [ProtoMember(6)]
         public int? YearBuilt { get; set; }
 
         [DataMember]
+        [ProtoMember(7)]
         public string District { get; set; } = string.Empty;
 
         [DataMember]
+        [ProtoMember(8)]
         public string Phone { get; set; } = string.Empty;
 
         [DataMember]
+        [ProtoMember(9)]
         public string Comments { get; set; } = string.Empty;
 
         [DataMember]
+        [ProtoMember(10)]
         public string RejectReason { get; set; } = string.Empty;
 
         [DataMember]
+        [ProtoMember(11)]
         public string EnvironmentalInvestigationStatus { get; set; } = string.Empty;
 
         [DataMember]
+        [ProtoMember(12)]
         public string DeleteReason { get; set; } = string.Empty;
 
         [DataMember]
+        [ProtoMember(13)]
         public ValidatedAddressDTO? Address { get; set; }
 
         [DataMember]
+        [ProtoMember(14)]
         public int? DedupAddressId { get; set; }
 
         [DataMember]
+        [ProtoMember(15)]
         public int? AddressStatusId { get; set; }
     }
 
@@ -184,24 +197,28 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Environmental
     }
 
     /// <summary>
-    /// Like AddressExtensionDTO, this carries no ProtoContract and travels only as a data contract.
     /// Score is a short.
     /// </summary>
     [DataContract]
+    [ProtoContract]
     public class DedupAddressDTO : ValidatedAddressDTO
     {
         [DataMember]
+        [ProtoMember(1)]
         public short Score { get; set; }
 
         [DataMember]
+        [ProtoMember(2)]
         public string? InvestigationStatus { get; set; }
 
         [DataMember]
+        [ProtoMember(3)]
         public bool? CanMerge { get; set; }
     }
 
     [DataContract]
     [ProtoContract]
+    [ProtoInclude(1001, typeof(AddressSearchCriteriaDTO))]
     public class EnvironmentalAddressDTO
     {
         [DataMember]
@@ -234,12 +251,14 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Environmental
     }
 
     [DataContract]
+    [ProtoContract]
     public class EnvironmentalAddressListWithCountDTO
     {
         /// <summary>
         /// This count is carried separately and is not derived from the length of the list.
         /// </summary>
         [DataMember]
+        [ProtoMember(1)]
         public long RecordCount { get; set; }
 
         /// <summary>
@@ -247,6 +266,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Environmental
         /// message, the list can still arrive null.
         /// </summary>
         [DataMember]
+        [ProtoMember(2)]
         public List<EnvironmentalAddressDTO> EnvironmentalAddressList { get; set; } = new();
     }
 

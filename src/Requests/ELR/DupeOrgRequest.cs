@@ -42,45 +42,62 @@ public class DupeOrgRequest
         CreatedBy = createdBy;
     }
 
+    [DataMember]
     [ProtoMember(1)] public int? PatientIdentifier { get; set; }
 
+    [DataMember]
     [ProtoMember(2)] public string OrgName { get; set; }
 
+    [DataMember]
     [ProtoMember(3)] public string OrgStreetName { get; set; }
 
+    [DataMember]
     [ProtoMember(4)] public int? OrgAddressStreetType { get; set; }
 
+    [DataMember]
     [ProtoMember(5)] public string OrgHouseNumber { get; set; }
 
+    [DataMember]
     [ProtoMember(6)] public string OrgAddressUnit { get; set; }
 
+    [DataMember]
     [ProtoMember(7)] public int? OrgAddressPreDir { get; set; }
 
+    [DataMember]
     [ProtoMember(8)] public int? OrgAddressPostDir { get; set; }
 
+    [DataMember]
     [ProtoMember(9)] public string OrgAddressCity { get; set; }
 
     /// <summary>
     /// The state is sent as an integer code rather than text.
     /// </summary>
     [ProtoMember(10)]
+    [DataMember]
     public int? OrgAddressState { get; set; }
 
+    [DataMember]
     [ProtoMember(11)] public string OrgAddressZip { get; set; }
 
+    [DataMember]
     [ProtoMember(12)] public string Georesult { get; set; }
 
     /// <summary>
     /// Latitude and longitude are floats, so stored coordinates keep only about seven significant
     /// digits.
     /// </summary>
+    [DataMember]
     [ProtoMember(13)] public float? Latitude { get; set; }
 
+    [DataMember]
     [ProtoMember(14)] public float? Longitude { get; set; }
 
+    [DataMember]
     [ProtoMember(15)] public string OrgPhone { get; set; }
 
+    [DataMember]
     [ProtoMember(16)] public int? InstitutionIdentifier { get; set; }
 
+    [DataMember]
     [ProtoMember(17)] public string CreatedBy { get; set; }
 }

@@ -51,42 +51,60 @@ public class DupeProviderRequest
     /// </summary>
     [ProtoMember(1)] public int PatientIdentifier { get; }
 
+    [DataMember]
     [ProtoMember(2)] public string ProviderLastName { get; set; }
 
+    [DataMember]
     [ProtoMember(3)] public string ProviderFirstName { get; set; }
 
+    [DataMember]
     [ProtoMember(4)] public string ProviderOrgName { get; set; }
 
+    [DataMember]
     [ProtoMember(5)] public string ProviderStreetName { get; set; }
 
+    [DataMember]
     [ProtoMember(6)] public int ProviderAddressStreetType { get; set; }
 
+    [DataMember]
     [ProtoMember(7)] public string ProviderHouseNumber { get; set; }
 
+    [DataMember]
     [ProtoMember(8)] public string ProviderAddressUnit { get; set; }
 
+    [DataMember]
     [ProtoMember(9)] public int ProviderAddressPreDir { get; set; }
 
+    [DataMember]
     [ProtoMember(10)] public int ProviderAddressPostDir { get; set; }
 
+    [DataMember]
     [ProtoMember(11)] public string ProviderAddressCity { get; set; }
 
+    [DataMember]
     [ProtoMember(12)] public int ProviderAddressState { get; set; }
 
+    [DataMember]
     [ProtoMember(13)] public string ProviderAddressZip { get; set; }
 
+    [DataMember]
     [ProtoMember(14)] public string Georesult { get; set; }
 
     /// <summary>
     /// Non-nullable floats, so an ungeocoded provider sends 0 for both coordinates.
     /// </summary>
+    [DataMember]
     [ProtoMember(15)] public float Latitude { get; set; }
 
+    [DataMember]
     [ProtoMember(16)] public float Longitude { get; set; }
 
+    [DataMember]
     [ProtoMember(17)] public string ProviderPhone { get; set; }
 
+    [DataMember]
     [ProtoMember(18)] public int InstitutionIdentifier { get; set; }
 
+    [DataMember]
     [ProtoMember(19)] public string CreatedBy { get; set; }
 }

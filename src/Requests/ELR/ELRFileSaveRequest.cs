@@ -38,34 +38,47 @@ public class ELRFileSaveRequest
         NumTests = numTests;
     }
 
+    [DataMember]
     [ProtoMember(1)] public string Filename { get; set; }
+    [DataMember]
     [ProtoMember(2)] public string FileControlID { get; set; }
+    [DataMember]
     [ProtoMember(3)] public bool ProcessComplete { get; set; }
+    [DataMember]
     [ProtoMember(4)] public DateTime Processtime { get; set; }
     /// <summary>
     /// Keeps the creation time exactly as received so it survives even when parsing into
     /// Creationtime fails.
     /// </summary>
+    [DataMember]
     [ProtoMember(5)] public string Creationtimestring { get; set; }
+    [DataMember]
     [ProtoMember(6)] public DateTime Creationtime { get; set; }
+    [DataMember]
     [ProtoMember(7)] public bool ProcErrors { get; set; }
+    [DataMember]
     [ProtoMember(8)] public bool Hasbatches { get; set; }
+    [DataMember]
     [ProtoMember(9)] public string RecApp { get; set; }
+    [DataMember]
     [ProtoMember(10)] public string RecFac { get; set; }
+    [DataMember]
     [ProtoMember(11)] public string SendApp { get; set; }
+    [DataMember]
     [ProtoMember(12)] public string SendFac { get; set; }
+    [DataMember]
     [ProtoMember(13)] public string SendFacID { get; set; }
     /// <summary>
     /// Message and test counts are plain ints, so a file with none sends zero.
     /// </summary>
+    [DataMember]
     [ProtoMember(14)] public int NumMsgs { get; set; }
+    [DataMember]
     [ProtoMember(15)] public int NumTests { get; set; }
 }
 
-/// <summary>
-/// WCF-only: it has no protobuf attributes, so it cannot be sent over the gRPC path.
-/// </summary>
 [DataContract]
+[ProtoContract]
 public class FieldMatchScoreRequest
 {
     // Private constructor required for WCF
@@ -77,7 +90,9 @@ public class FieldMatchScoreRequest
         MatchScore = matchScore;
     }
 
+    [ProtoMember(1)]
     [DataMember] public int FieldIdentifier { get; set; }
 
+    [ProtoMember(2)]
     [DataMember] public int MatchScore { get; set; }
 }

@@ -2,10 +2,8 @@ using System.Runtime.Serialization;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.ELR;
 
-/// <summary>
-/// Has only data contract attributes, so it travels over WCF alone.
-/// </summary>
 [DataContract]
+[ProtoBuf.ProtoContract]
 public class MatchThresholdRequest
 {
     // Private constructor required for WCF
@@ -18,12 +16,15 @@ public class MatchThresholdRequest
         Exactscore = exactscore;
     }
 
+    [ProtoBuf.ProtoMember(1)]
     [DataMember] public int MatchIdentifier { get; set; }
 
     /// <summary>
     /// Two integer score levels, partial and exact, tied to one match identifier.
     /// </summary>
+    [ProtoBuf.ProtoMember(2)]
     [DataMember] public int Partialscore { get; set; }
 
+    [ProtoBuf.ProtoMember(3)]
     [DataMember] public int Exactscore { get; set; }
 }

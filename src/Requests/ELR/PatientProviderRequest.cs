@@ -24,11 +24,15 @@ public class PatientProviderRequest
     /// <summary>
     /// All four values are strings, so a missing value arrives as null and is never rejected here.
     /// </summary>
+    [DataMember]
     [ProtoMember(1)] public string ProvLastName { get; set; }
 
+    [DataMember]
     [ProtoMember(2)] public string ProvFirstName { get; set; }
 
+    [DataMember]
     [ProtoMember(3)] public string ProvPhone { get; set; }
 
+    [DataMember]
     [ProtoMember(4)] public string ProvInstitution { get; set; }
 }

@@ -35,28 +35,39 @@ public class PatientTelephoneRequest
         CreatedBy = createdBy;
     }
 
+    [DataMember]
     [ProtoMember(1)] public int? PersonIdentifier { get; set; }
 
+    [DataMember]
     [ProtoMember(2)] public int? Areacode { get; set; }
 
+    [DataMember]
     [ProtoMember(3)] public int? Countrycode { get; set; }
 
+    [DataMember]
     [ProtoMember(4)] public string Description { get; set; }
 
+    [DataMember]
     [ProtoMember(5)] public string Extension { get; set; }
 
+    [DataMember]
     [ProtoMember(6)] public string Linetext { get; set; }
 
+    [DataMember]
     [ProtoMember(7)] public string Phonenumber { get; set; }
 
+    [DataMember]
     [ProtoMember(8)] public string PhonePrefix { get; set; }
 
     /// <summary>
     /// Required codes: an omitted value reads back as zero, not as missing.
     /// </summary>
+    [DataMember]
     [ProtoMember(9)] public int Phonetypecode { get; set; }
 
+    [DataMember]
     [ProtoMember(10)] public int UsageTypecode { get; set; }
 
+    [DataMember]
     [ProtoMember(11)] public string CreatedBy { get; set; }
 }

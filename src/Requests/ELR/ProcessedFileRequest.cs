@@ -3,9 +3,6 @@ using System.Runtime.Serialization;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.ELR;
 
-/// <summary>
-/// Its members lack DataMember, so under WCF's data contract only protobuf carries them.
-/// </summary>
 [ProtoContract]
 [DataContract]
 public class ProcessedFileRequest
@@ -23,8 +20,10 @@ public class ProcessedFileRequest
     }
 
     [ProtoMember(1)]
+    [DataMember]
     public string FileSender { get; set; }
 
     [ProtoMember(2)]
+    [DataMember]
     public string FileControlID { get; set; }
 }

@@ -48,26 +48,48 @@ public class SaveInstitutionRequest
     /// Nullable ints are sent only when they hold a value, so null and zero stay distinguishable
     /// after the round trip.
     /// </summary>
+    [DataMember]
     [ProtoMember(1)] public int? OrganizationId { get; set; }
+    [DataMember]
     [ProtoMember(2)] public string OrganizationName { get; set; }
+    [DataMember]
     [ProtoMember(3)] public string Address { get; set; }
+    [DataMember]
     [ProtoMember(4)] public string AddressLine2 { get; set; }
+    [DataMember]
     [ProtoMember(5)] public string StreetName { get; set; }
+    [DataMember]
     [ProtoMember(6)] public int? AddressType { get; set; }
+    [DataMember]
     [ProtoMember(7)] public string HouseNumber { get; set; }
+    [DataMember]
     [ProtoMember(8)] public string AddressUnit { get; set; }
+    [DataMember]
     [ProtoMember(9)] public int? DirectionPrefix { get; set; }
+    [DataMember]
     [ProtoMember(10)] public int? DirectionSuffix { get; set; }
+    [DataMember]
     [ProtoMember(11)] public string CityName { get; set; }
+    [DataMember]
     [ProtoMember(12)] public int? State { get; set; }
+    [DataMember]
     [ProtoMember(13)] public string Zipcode { get; set; }
+    [DataMember]
     [ProtoMember(14)] public string Country { get; set; }
+    [DataMember]
     [ProtoMember(15)] public string Georesult { get; set; }
+    [DataMember]
     [ProtoMember(16)] public float Latitude { get; set; }
+    [DataMember]
     [ProtoMember(17)] public float Longitude { get; set; }
+    [DataMember]
     [ProtoMember(18)] public string PhoneAreaCode { get; set; }
+    [DataMember]
     [ProtoMember(19)] public string Phone { get; set; }
+    [DataMember]
     [ProtoMember(20)] public string EmailAdress { get; set; }
+    [DataMember]
     [ProtoMember(21)] public int? ProviderId { get; set; }
+    [DataMember]
     [ProtoMember(22)] public string CreatedBy { get; set; }
 }

@@ -31,21 +31,33 @@ public class SaveMessageRequest
         Isheldrecord = isheldrecord;
     }
 
+    [DataMember]
     [ProtoMember(1)] public int FileID { get; set; }
+    [DataMember]
     [ProtoMember(2)] public string Msgver { get; set; }
+    [DataMember]
     [ProtoMember(3)] public bool Filebased { get; set; }
+    [DataMember]
     [ProtoMember(4)] public int Patientid { get; set; }
+    [DataMember]
     [ProtoMember(5)] public int Guardianid { get; set; }
+    [DataMember]
     [ProtoMember(6)] public int Testid { get; set; }
+    [DataMember]
     [ProtoMember(7)] public int Providerid { get; set; }
     /// <summary>
     /// This property has no setter, so the serializer cannot assign it on the receiving side; only
     /// the constructor sets it.
     /// </summary>
     [ProtoMember(8)] public int Orderingfacilityid { get; }
+    [DataMember]
     [ProtoMember(9)] public int Labid { get; set; }
+    [DataMember]
     [ProtoMember(10)] public bool ProcessingError { get; set; }
+    [DataMember]
     [ProtoMember(11)] public string Errorstring { get; set; }
+    [DataMember]
     [ProtoMember(12)] public string Msgtext { get; set; }
+    [DataMember]
     [ProtoMember(13)] public bool Isheldrecord { get; set; }
 }

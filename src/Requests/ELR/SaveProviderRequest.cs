@@ -48,35 +48,60 @@ public class SaveProviderRequest
         NPI = npi;
     }
 
+    [DataMember]
     [ProtoMember(1)] public string ProviderIdentifierCode { get; set; }
+    [DataMember]
     [ProtoMember(2)] public string ProviderLastName { get; set; }
+    [DataMember]
     [ProtoMember(3)] public string ProviderFirstName { get; set; }
+    [DataMember]
     [ProtoMember(4)] public string ProviderMiddleName { get; set; }
+    [DataMember]
     [ProtoMember(5)] public string ProviderNameSuffix { get; set; }
+    [DataMember]
     [ProtoMember(6)] public string ProviderNamePrefix { get; set; }
+    [DataMember]
     [ProtoMember(7)] public string ProviderNameDegree { get; set; }
+    [DataMember]
     [ProtoMember(8)] public string ProviderAddress { get; set; }
+    [DataMember]
     [ProtoMember(9)] public string ProviderAddressLine2 { get; set; }
+    [DataMember]
     [ProtoMember(10)] public string ProviderStreetName { get; set; }
     /// <summary>
     /// Getter-only members such as this one and ProviderAddressState are set by the constructor
     /// alone; the serializer has no setter to fill them on receipt.
     /// </summary>
     [ProtoMember(11)] public int ProviderAddressStreetType { get; }
+    [DataMember]
     [ProtoMember(12)] public string ProviderHouseNumber { get; set; }
+    [DataMember]
     [ProtoMember(13)] public string ProviderAddressUnit { get; set; }
+    [DataMember]
     [ProtoMember(14)] public int ProviderAddressPreDir { get; set; }
+    [DataMember]
     [ProtoMember(15)] public int ProviderAddressPostDir { get; set; }
+    [DataMember]
     [ProtoMember(16)] public string ProviderAddressCity { get; set; }
     [ProtoMember(17)] public int ProviderAddressState { get; }
+    [DataMember]
     [ProtoMember(18)] public string ProviderAddressZip { get; set; }
+    [DataMember]
     [ProtoMember(19)] public string ProviderAddressCountry { get; set; }
+    [DataMember]
     [ProtoMember(20)] public string Georesult { get; set; }
+    [DataMember]
     [ProtoMember(21)] public float Latitude { get; set; }
+    [DataMember]
     [ProtoMember(22)] public float Longitude { get; set; }
+    [DataMember]
     [ProtoMember(23)] public string ProviderAreaCode { get; set; }
+    [DataMember]
     [ProtoMember(24)] public string ProviderPhone { get; set; }
+    [DataMember]
     [ProtoMember(25)] public string ProviderPhoneExt { get; set; }
+    [DataMember]
     [ProtoMember(26)] public string CreatedBy { get; set; }
+    [DataMember]
     [ProtoMember(27)] public string NPI { get; set; }
 }

@@ -21,7 +21,10 @@ public class UpdateProcessingRequest
         ProcessingError = processingError;
     }
 
+    [DataMember]
     [ProtoMember(1)] public int Fileidentifier { get; set; }
+    [DataMember]
     [ProtoMember(2)] public bool ProcessingComplete { get; set; }
+    [DataMember]
     [ProtoMember(3)] public bool ProcessingError { get; set; }
 }
