@@ -7,12 +7,12 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract;
 public static class IMembershipServiceHelpers
 {
     /// <summary>
-    /// Fixed query: sorted ascending by UserName and scoped to the "HHLPSS" application; the
-    /// meaning of the trailing true is set by the service.
+    /// Fixed query: sorted ascending by UserName with no user name to narrow it; the meaning of the
+    /// trailing true is set by the service.
     /// </summary>
     public static ResponseList<UserDTO> GetAllUsers(this IMembershipService svc)
     {
-        var usersResp = svc.GetAllUsers("UserName", SortDirection.ASC, "HHLPSS", true);
+        var usersResp = svc.GetAllUsers("UserName", SortDirection.ASC, null, true);
         return usersResp;
     }
 }

@@ -4,6 +4,7 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Environmental;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.UserManagement;
+using DALRIVIK.Lead.HHLPSS.Service.Contract.Structs.EntityMaint;
 using Xunit;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
@@ -58,6 +59,7 @@ public class DtoTests
         Assert.True(new ConstructionHistoryDTO { EventIdentifier = id }.Equals(new ConstructionHistoryDTO { EventIdentifier = id }));
         Assert.False(new ConstructionHistoryDTO { EventIdentifier = id }.Equals(new ConstructionHistoryDTO()));
         Assert.False(new ConstructionHistoryDTO().Equals((ConstructionHistoryDTO)null));
+        Assert.Equal(2, new HashSet<HL7ResultStructDTO> { new() { MshIdentifier = 5 }, new() { MshIdentifier = 5 }, new() { MshIdentifier = 6 } }.Count);
     }
 
     [Fact]

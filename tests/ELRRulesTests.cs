@@ -29,7 +29,13 @@ public class ELRRulesTests
         Assert.Equal(MatchResult.ManyExact, Matches(3, 2, 1).Result);
         Assert.Equal(MatchResult.OneOrMoreGood, Matches(3, 0, 1).Result);
         Assert.Equal(MatchResult.NoneGoodEnough, Matches(3, 0, 0).Result);
-        Assert.Throws<ArgumentNullException>(() => new MatchResultsDTO().Result);
+        Assert.Equal(MatchResult.NoMatches, new MatchResultsDTO().Result);
+
+        using var stream = new MemoryStream();
+        ProtoBuf.Serializer.Serialize(stream, Matches(0, 0, 0));
+        stream.Position = 0;
+        var (anyBack, exactBack, goodBack) = ProtoBuf.Serializer.Deserialize<MatchResultsDTO>(stream);
+        Assert.Equal((false, 0, 0), (anyBack, exactBack, goodBack));
     }
 
     [Fact]

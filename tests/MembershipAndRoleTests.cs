@@ -11,7 +11,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 public class MembershipAndRoleTests
 {
     [Fact]
-    public void GetAllUsersAsksForEveryHHLPSSUserByName()
+    public void GetAllUsersAsksForEveryUserSortedByName()
     {
         var users = new ResponseList<UserDTO>();
         var (membership, recorder) = Recorder<IMembershipService>.Create((_, _) => users);
@@ -19,7 +19,7 @@ public class MembershipAndRoleTests
         Assert.Same(users, membership.GetAllUsers());
         var (name, args) = Assert.Single(recorder.Calls);
         Assert.Equal(nameof(IMembershipService.GetAllUsers), name);
-        Assert.Equal(["UserName", SortDirection.ASC, "HHLPSS", true], args);
+        Assert.Equal(["UserName", SortDirection.ASC, null, true], args);
     }
 
     [Fact]

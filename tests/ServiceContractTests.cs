@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Models;
+using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.ELR;
 using Grpc.Core;
 using ProtoBuf.Grpc.Configuration;
 using ProtoBuf.Meta;
@@ -55,24 +56,45 @@ public class ServiceContractTests
     public void EveryMessageKeepsItsValuesOnTheTransportsOfItsService()
     {
         var failures = new List<string>();
+        Func<Type, Func<object, object>> grpc = type => value =>
+        {
+            using var stream = new MemoryStream();
+            RuntimeTypeModel.Default.Serialize(stream, value);
+            stream.Position = 0;
+            return RuntimeTypeModel.Default.Deserialize(stream, null, type);
+        };
+        Func<Type, Func<object, object>> wcf = type => value =>
+        {
+            var serializer = new DataContractSerializer(type);
+            using var stream = new MemoryStream();
+            serializer.WriteObject(stream, value);
+            stream.Position = 0;
+            return serializer.ReadObject(stream);
+        };
         foreach (var type in Messages(typeof(ServiceAttribute)))
-            RoundTrip(type, $"gRPC {type}", failures, value =>
-            {
-                using var stream = new MemoryStream();
-                RuntimeTypeModel.Default.Serialize(stream, value);
-                stream.Position = 0;
-                return RuntimeTypeModel.Default.Deserialize(stream, null, type);
-            });
+            RoundTrip(type, $"gRPC {type}", failures, grpc(type));
         foreach (var type in Messages(typeof(ServiceContractAttribute)))
-            RoundTrip(type, $"WCF {type}", failures, value =>
+            RoundTrip(type, $"WCF {type}", failures, wcf(type));
+
+        // Members that only the constructor sets travel as well.
+        foreach (var type in new[] { typeof(SaveMessageRequest), typeof(SaveProviderRequest), typeof(DupeProviderRequest) })
+        {
+            var constructor = type.GetConstructors().Single();
+            var value = constructor.Invoke(constructor.GetParameters().Select(p => Sample(p.ParameterType, [])).ToArray());
+            foreach (var (transport, send) in new[] { ("gRPC", grpc), ("WCF", wcf) })
             {
-                var serializer = new DataContractSerializer(type);
-                using var stream = new MemoryStream();
-                serializer.WriteObject(stream, value);
-                stream.Position = 0;
-                return serializer.ReadObject(stream);
-            });
+                var back = send(type)(value);
+                foreach (var property in type.GetProperties())
+                    Compare(property.GetValue(value), property.GetValue(back), $"{transport} {type}.{property.Name}", failures);
+            }
+        }
+
         Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
+
+        // An enum that is a data contract sends each of its values.
+        foreach (var type in Contracts[0].Assembly.GetTypes().Where(t => t.IsEnum && t.IsDefined(typeof(DataContractAttribute), false)))
+            foreach (var value in Enum.GetValues(type))
+                Assert.Equal(value, wcf(type)(value));
     }
 
     /// <summary>

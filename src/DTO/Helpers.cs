@@ -79,9 +79,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO
         public static string ToSafeStringDateOnly(this DateTime? val)
         {
             if (val == null) return string.Empty;
-            // Culture-specific separators apply: "/" is the culture's date separator, so output
-            // can differ outside en-US formats.
-            return val.Value.ToString("MM/dd/yyyy");
+            return val.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }

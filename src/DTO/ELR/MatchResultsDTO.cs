@@ -7,16 +7,16 @@ using System.Runtime.Serialization;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR
 {
     /// <summary>
-    /// Matching results for one entity. The lists have no default, so Deconstruct and Result throw
-    /// if any list is null.
+    /// Matching results for one entity. The lists start empty, so an empty list also arrives empty
+    /// over the protobuf wire; Deconstruct and Result throw if a list is set to null.
     /// </summary>
     [ProtoBuf.ProtoContract]
     [DataContract]
     public class MatchResultsDTO
     {
-        [ProtoBuf.ProtoMember(1)] [DataMember] public List<RawMatchDTO> RawMatches { get; set; }
-        [ProtoBuf.ProtoMember(2)] [DataMember] public List<int> ExactMatches { get; set; }
-        [ProtoBuf.ProtoMember(3)] [DataMember] public List<int> GoodMatches { get; set; }
+        [ProtoBuf.ProtoMember(1)] [DataMember] public List<RawMatchDTO> RawMatches { get; set; } = new List<RawMatchDTO>();
+        [ProtoBuf.ProtoMember(2)] [DataMember] public List<int> ExactMatches { get; set; } = new List<int>();
+        [ProtoBuf.ProtoMember(3)] [DataMember] public List<int> GoodMatches { get; set; } = new List<int>();
         [ProtoBuf.ProtoMember(4)] [DataMember] public bool IsHeld { get; set; }
         /// <summary>
         /// -1 marks a score that was never set.

@@ -46,10 +46,10 @@ public class DupeProviderRequest
     }
 
     /// <summary>
-    /// Has no setter, so only this constructor can set it; protobuf-net needs settable members to
-    /// fill it when reading.
+    /// Only this constructor and the serializers set it.
     /// </summary>
-    [ProtoMember(1)] public int PatientIdentifier { get; }
+    [DataMember]
+    [ProtoMember(1)] public int PatientIdentifier { get; private set; }
 
     [DataMember]
     [ProtoMember(2)] public string ProviderLastName { get; set; }

@@ -46,10 +46,10 @@ public class SaveMessageRequest
     [DataMember]
     [ProtoMember(7)] public int Providerid { get; set; }
     /// <summary>
-    /// This property has no setter, so the serializer cannot assign it on the receiving side; only
-    /// the constructor sets it.
+    /// Only the constructor and the serializers set it.
     /// </summary>
-    [ProtoMember(8)] public int Orderingfacilityid { get; }
+    [DataMember]
+    [ProtoMember(8)] public int Orderingfacilityid { get; private set; }
     [DataMember]
     [ProtoMember(9)] public int Labid { get; set; }
     [DataMember]

@@ -69,10 +69,11 @@ public class SaveProviderRequest
     [DataMember]
     [ProtoMember(10)] public string ProviderStreetName { get; set; }
     /// <summary>
-    /// Getter-only members such as this one and ProviderAddressState are set by the constructor
-    /// alone; the serializer has no setter to fill them on receipt.
+    /// Members such as this one and ProviderAddressState are set by the constructor and the
+    /// serializers alone.
     /// </summary>
-    [ProtoMember(11)] public int ProviderAddressStreetType { get; }
+    [DataMember]
+    [ProtoMember(11)] public int ProviderAddressStreetType { get; private set; }
     [DataMember]
     [ProtoMember(12)] public string ProviderHouseNumber { get; set; }
     [DataMember]
@@ -83,7 +84,8 @@ public class SaveProviderRequest
     [ProtoMember(15)] public int ProviderAddressPostDir { get; set; }
     [DataMember]
     [ProtoMember(16)] public string ProviderAddressCity { get; set; }
-    [ProtoMember(17)] public int ProviderAddressState { get; }
+    [DataMember]
+    [ProtoMember(17)] public int ProviderAddressState { get; private set; }
     [DataMember]
     [ProtoMember(18)] public string ProviderAddressZip { get; set; }
     [DataMember]

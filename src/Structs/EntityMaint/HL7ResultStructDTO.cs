@@ -115,13 +115,23 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Structs.EntityMaint
 
         /// <summary>
         /// Results with the same MSH identifier are equal. Two results with no MSH identifier also
-        /// compare equal. Passing null throws.
+        /// compare equal; null is equal to none.
         /// </summary>
         public bool Equals(HL7ResultStructDTO hL7Result)
         {
-            // Only the IEquatable method is implemented. Equals(object) and GetHashCode keep
-            // reference semantics, so hashed collections do not treat equal results as duplicates.
-            return MshIdentifier.Equals(hL7Result.MshIdentifier);
+            // Equals(object) and GetHashCode follow the MSH identifier too, so hashed collections
+            // treat equal results as duplicates.
+            return hL7Result != null && MshIdentifier.Equals(hL7Result.MshIdentifier);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as HL7ResultStructDTO);
+        }
+
+        public override int GetHashCode()
+        {
+            return MshIdentifier.GetHashCode();
         }
     }
 }
