@@ -31,10 +31,7 @@ public class ELRRulesTests
         Assert.Equal(MatchResult.NoneGoodEnough, Matches(3, 0, 0).Result);
         Assert.Equal(MatchResult.NoMatches, new MatchResultsDTO().Result);
 
-        using var stream = new MemoryStream();
-        ProtoBuf.Serializer.Serialize(stream, Matches(0, 0, 0));
-        stream.Position = 0;
-        var (anyBack, exactBack, goodBack) = ProtoBuf.Serializer.Deserialize<MatchResultsDTO>(stream);
+        var (anyBack, exactBack, goodBack) = WireTests.RoundTrip(Matches(0, 0, 0));
         Assert.Equal((false, 0, 0), (anyBack, exactBack, goodBack));
     }
 

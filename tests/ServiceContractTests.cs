@@ -92,7 +92,7 @@ public class ServiceContractTests
         Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
 
         // An enum that is a data contract sends each of its values.
-        foreach (var type in Contracts[0].Assembly.GetTypes().Where(t => t.IsEnum && t.IsDefined(typeof(DataContractAttribute), false)))
+        foreach (var type in typeof(IBaseService).Assembly.GetTypes().Where(t => t.IsEnum && t.IsDefined(typeof(DataContractAttribute), false)))
             foreach (var value in Enum.GetValues(type))
                 Assert.Equal(value, wcf(type)(value));
     }

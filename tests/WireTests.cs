@@ -15,7 +15,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 /// </summary>
 public class WireTests
 {
-    private static T RoundTrip<T>(T value)
+    internal static T RoundTrip<T>(T value)
     {
         using var stream = new MemoryStream();
         Serializer.Serialize(stream, value);
