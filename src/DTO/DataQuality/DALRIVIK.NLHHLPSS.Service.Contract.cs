@@ -105,30 +105,18 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase
         /// Delegates with a null array so that a freshly built history always starts with an empty
         /// RemodelledBy list.
         /// </summary>
-        public ConstructionHistoryDTO() : this((int[])null)
+        public ConstructionHistoryDTO() : this(null)
         {
         }
         public ConstructionHistoryDTO(int[] remodelledBy)
         {
-            System.Collections.Generic.List<int> list;
-            if (remodelledBy != null)
-            {
-                // A copy is taken, so later changes to the caller's array do not reach
-                // RemodelledBy and the reverse.
-                list = System.Linq.Enumerable.ToList<int>((System.Collections.Generic.IEnumerable<int>)remodelledBy);
-            }
-            else
-            {
-                list = null;
-            }
-            System.Collections.Generic.List<int> list2 = list;
-            // Both a null argument and the parameterless constructor end here, so RemodelledBy is
+            // A copy is taken, so later changes to the caller's array do not reach
+            // RemodelledBy and the reverse.
+            // Both a null argument and the parameterless constructor get a new list, so RemodelledBy is
             // never null after construction; an empty array still yields an empty list, not null.
-            if (list2 == null)
-            {
-                list2 = new System.Collections.Generic.List<int>();
-            }
-            RemodelledBy = list2;
+            RemodelledBy = remodelledBy != null
+                ? System.Linq.Enumerable.ToList(remodelledBy)
+                : new System.Collections.Generic.List<int>();
         }
         public    System.DateTime renovationStartDate { get; set; }
         public    System.DateTime renovationCmpltDate { get; set; }
@@ -141,7 +129,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase
         /// <summary>
         /// Passing two nulls makes the parameterless constructor build both placeholder histories.
         /// </summary>
-        public ConstructionHistoryEventDTO() : this((DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO)null, (DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO)null)
+        public ConstructionHistoryEventDTO() : this(null, null)
         {
         }
         /// <summary>
@@ -151,31 +139,21 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase
         /// </summary>
         public ConstructionHistoryEventDTO(DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO clinicalConstructionHistory, DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO environmentalConstructionHistory)
         {
-            DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO constructionHistoryDTO;
-            if ((constructionHistoryDTO = clinicalConstructionHistory) == null)
+            // The placeholder copies AssociationIdentifier from the base at this point, so it
+            // gets whatever value the base constructor left there; setting
+            // AssociationIdentifier on this event later does not update the placeholder.
+            ClinicalConstructionHistory = clinicalConstructionHistory ?? new DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO
             {
-                // The placeholder copies AssociationIdentifier from the base at this point, so it
-                // gets whatever value the base constructor left there; setting
-                // AssociationIdentifier on this event later does not update the placeholder.
-                constructionHistoryDTO = new DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO
-                {
-                    AssociationIdentifier = base.AssociationIdentifier,
-                    EventIdentifier = global::System.Guid.NewGuid(),
-                    IsNew = true
-                };
-            }
-            ClinicalConstructionHistory = constructionHistoryDTO;
-            DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO constructionHistoryDTO2;
-            if ((constructionHistoryDTO2 = environmentalConstructionHistory) == null)
+                AssociationIdentifier = base.AssociationIdentifier,
+                EventIdentifier = global::System.Guid.NewGuid(),
+                IsNew = true
+            };
+            EnvironmentalConstructionHistory = environmentalConstructionHistory ?? new DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO
             {
-                constructionHistoryDTO2 = new DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ConstructionCase.ConstructionHistoryDTO
-                {
-                    AssociationIdentifier = base.AssociationIdentifier,
-                    EventIdentifier = global::System.Guid.NewGuid(),
-                    IsNew = true
-                };
-            }
-            EnvironmentalConstructionHistory = constructionHistoryDTO2;
+                AssociationIdentifier = base.AssociationIdentifier,
+                EventIdentifier = global::System.Guid.NewGuid(),
+                IsNew = true
+            };
         }
     }
 }
@@ -303,14 +281,9 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         {
             get
             {
-                System.Nullable<int> caseStatus = _caseStatus;
                 // Without a stored number the property reports null rather than the enum's zero
                 // member.
-                if  (! caseStatus.HasValue)
-                {
-                    return default(global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?);
-                }
-                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?)caseStatus.GetValueOrDefault();
+                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?)_caseStatus;
             }
             set
             {
@@ -372,12 +345,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         {
             get
             {
-                System.Nullable<int> statusCode = _statusCode;
-                if  (! statusCode.HasValue)
-                {
-                    return default(global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?);
-                }
-                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?)statusCode.GetValueOrDefault();
+                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?)_statusCode;
             }
             set
             {
@@ -419,12 +387,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         {
             get
             {
-                System.Nullable<int> originOfCaseNotification = _originOfCaseNotification;
-                if  (! originOfCaseNotification.HasValue)
-                {
-                    return default(global::DALRIVIK.Lead.HHLPSS.SharedEnums.OriginOfCaseNotification?);
-                }
-                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.OriginOfCaseNotification?)originOfCaseNotification.GetValueOrDefault();
+                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.OriginOfCaseNotification?)_originOfCaseNotification;
             }
             set
             {
@@ -436,12 +399,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         {
             get
             {
-                System.Nullable<int> pHNHomeVisitDone = _PhnHomeVisitDone;
-                if  (! pHNHomeVisitDone.HasValue)
-                {
-                    return default(global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?);
-                }
-                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?)pHNHomeVisitDone.GetValueOrDefault();
+                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?)_PhnHomeVisitDone;
             }
             set
             {
@@ -452,12 +410,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         {
             get
             {
-                System.Nullable<int> primaryResInvestigationDone = _primaryResInvestigationDone;
-                if  (! primaryResInvestigationDone.HasValue)
-                {
-                    return default(global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?);
-                }
-                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?)primaryResInvestigationDone.GetValueOrDefault();
+                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?)_primaryResInvestigationDone;
             }
             set
             {
@@ -476,12 +429,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         {
             get
             {
-                System.Nullable<int> clinicalPublicHealthCaseStatus = _clinicalPublicHealthCaseStatus;
-                if  (! clinicalPublicHealthCaseStatus.HasValue)
-                {
-                    return default(global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?);
-                }
-                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?)clinicalPublicHealthCaseStatus.GetValueOrDefault();
+                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.PublicHealthCaseStatusEnum?)_clinicalPublicHealthCaseStatus;
             }
             set
             {
@@ -492,12 +440,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         {
             get
             {
-                System.Nullable<int> clinicalPublicHealthCaseReason = _clinicalPublicHealthCaseReason;
-                if  (! clinicalPublicHealthCaseReason.HasValue)
-                {
-                    return default(global::DALRIVIK.Lead.HHLPSS.SharedEnums.ManualClinicalPublicHealthCaseReason?);
-                }
-                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.ManualClinicalPublicHealthCaseReason?)clinicalPublicHealthCaseReason.GetValueOrDefault();
+                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.ManualClinicalPublicHealthCaseReason?)_clinicalPublicHealthCaseReason;
             }
             set
             {
@@ -535,12 +478,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase
         {
             get
             {
-                System.Nullable<int> environmentalInvestigationRequired = _environmentalInvestigationRequired;
-                if  (! environmentalInvestigationRequired.HasValue)
-                {
-                    return default(global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?);
-                }
-                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?)environmentalInvestigationRequired.GetValueOrDefault();
+                return (global::DALRIVIK.Lead.HHLPSS.SharedEnums.YesNoUnknown?)_environmentalInvestigationRequired;
             }
             set
             {
