@@ -7,7 +7,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 8: configuration lookups.
+/// Configuration lookups.
 /// </summary>
 public class AppConfigTests
 {

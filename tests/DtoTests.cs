@@ -10,7 +10,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 17: DTO text, identity and copies.
+/// DTO text, identity and copies.
 /// </summary>
 public class DtoTests
 {

@@ -7,7 +7,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 15: ELR matching and parsing rules.
+/// ELR matching and parsing rules.
 /// </summary>
 public class ELRRulesTests
 {

@@ -5,7 +5,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 7: e-mail through IEmailService.
+/// E-mail through IEmailService.
 /// </summary>
 public class EmailTests
 {

@@ -7,7 +7,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 4: endpoint settings and bindings. The settings given without options are process-wide,
+/// Endpoint settings and bindings. The settings given without options are process-wide,
 /// so every test that reads them sits in this class and runs one at a time.
 /// </summary>
 public class EndpointSettingsTests

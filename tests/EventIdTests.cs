@@ -6,7 +6,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 11: event ids.
+/// Event ids.
 /// </summary>
 public class EventIdTests
 {

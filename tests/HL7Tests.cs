@@ -9,7 +9,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Jobs 12 and 13: HL7 version text and the HL7 file log.
+/// HL7 version text and the HL7 file log.
 /// </summary>
 public class HL7Tests
 {

@@ -6,7 +6,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 14: membership and role shortcuts.
+/// Membership and role shortcuts.
 /// </summary>
 public class MembershipAndRoleTests
 {

@@ -5,7 +5,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 16: remote failure classification.
+/// Remote failure classification.
 /// </summary>
 public class RemoteFailureTests
 {

@@ -8,7 +8,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 10: remote logging through IRemoteLoggerService.
+/// Remote logging through IRemoteLoggerService.
 /// </summary>
 public class RemoteLoggingTests
 {

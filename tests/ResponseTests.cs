@@ -4,7 +4,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 1: response envelopes.
+/// Response envelopes.
 /// </summary>
 public class ResponseTests
 {

@@ -13,7 +13,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 3: every contract gives a client without a server.
+/// Every contract gives a client without a server.
 /// </summary>
 public class ServiceContractTests
 {

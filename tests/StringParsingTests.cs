@@ -5,7 +5,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 5: string parsing through StringHelpers and DTO.Helpers.
+/// String parsing through StringHelpers and DTO.Helpers.
 /// </summary>
 public class StringParsingTests
 {

@@ -6,7 +6,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 6: validation and display text.
+/// Validation and display text.
 /// </summary>
 public class UtilitiesTests
 {

@@ -7,7 +7,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 9: vocabulary lists through IVocabularyService.
+/// Vocabulary lists through IVocabularyService.
 /// </summary>
 public class VocabularyTests
 {

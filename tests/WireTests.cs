@@ -11,7 +11,7 @@ using Xunit;
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 
 /// <summary>
-/// Job 2: requests and answers in the protobuf form that the gRPC surface uses.
+/// Requests and answers in the protobuf form that the gRPC surface uses.
 /// </summary>
 public class WireTests
 {
