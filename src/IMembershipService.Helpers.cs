@@ -12,8 +12,7 @@ public static class IMembershipServiceHelpers
     /// </summary>
     public static ResponseList<UserDTO> GetAllUsers(this IMembershipService svc)
     {
-        var usersResp = svc.GetAllUsers("UserName", SortDirection.ASC, null, true);
-        return usersResp;
+        return svc.GetAllUsers("UserName", SortDirection.ASC, null, true);
     }
 }
 

@@ -105,7 +105,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Common
         public static string GetVocabularyEnumText(Type enumType, string code, string missingDisplay)
         {
             // just safe numeric 
-            int? s = int.TryParse(code, out var t) ? t : (int?)null;
+            int? s = int.TryParse(code, out var t) ? t : null;
 
             // Non-numeric code is treated like a missing code and returns missingDisplay.
             return GetVocabularyEnumText(enumType, s, missingDisplay);

@@ -144,23 +144,19 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.ELRFiles
             if (hrefLink.Contains("/"))
             {
                 var parts = hrefLink.Split('/');
-                var strName = "";
                 if (parts.Length != 0)
-                    strName = parts[parts.Length - 1];
+                    return parts[parts.Length - 1];
                 else
-                    strName = hrefLink;
-                return strName;
+                    return hrefLink;
             }
 
             if (hrefLink.Contains("\\"))
             {
                 var parts = hrefLink.Split('\\');
-                var strName = "";
                 if (parts.Length != 0)
-                    strName = parts[parts.Length - 1];
+                    return parts[parts.Length - 1];
                 else
-                    strName = hrefLink;
-                return strName;
+                    return hrefLink;
             }
 
             return hrefLink;
