@@ -56,40 +56,40 @@ public static class EmailHelpers
     /// </summary>
     public static IList<string> Validate(string toAddress, string fromAddress, string subject, string bodyText)
     {
-        var l = new List<string>();
+        var errors = new List<string>();
         
         if (string.IsNullOrWhiteSpace(toAddress))
         {
-            l.Add("A to address is required for sending email");
+            errors.Add("A to address is required for sending email");
         }
         
         if (toAddress?.Length > MaxEmailLength)
         {
-            l.Add($"The to address must be less or equal to {MaxEmailLength} characters in length");
+            errors.Add($"The to address must be less or equal to {MaxEmailLength} characters in length");
         }
         
 
         if (string.IsNullOrWhiteSpace(subject))
         {
-            l.Add("A subject is required for sending email");
+            errors.Add("A subject is required for sending email");
         }
         
         if (subject?.Length > MaxSubjectLength)
         {
-            l.Add($"The subject must be less or equal to {MaxSubjectLength} characters in length");
+            errors.Add($"The subject must be less or equal to {MaxSubjectLength} characters in length");
         }
 
 
         if (string.IsNullOrWhiteSpace(bodyText))
         {
-            l.Add("A body is required for sending email");
+            errors.Add("A body is required for sending email");
         }
         
         if (bodyText?.Length > MaxBodyLength)
         {
-            l.Add($"The body must be less or equal to {MaxBodyLength} characters in length");
+            errors.Add($"The body must be less or equal to {MaxBodyLength} characters in length");
         }
 
-        return l;
+        return errors;
     }
 }

@@ -29,7 +29,7 @@ public class EmailTests
     {
         var (service, recorder) = Recorder<IEmailService>.Create();
 
-        var error = Assert.Throws<ArgumentException>(() => service.ValidateAndSend(" ", "x", new string('s', 51), new string('b', 4001)));
+        var error = Assert.Throws<ArgumentException>(() => service.ValidateAndSend(" ", "x", new string('s', EmailHelpers.MaxSubjectLength + 1), new string('b', EmailHelpers.MaxBodyLength + 1)));
 
         Assert.Empty(recorder.Calls);
         Assert.Contains("A to address is required", error.Message);
@@ -40,10 +40,10 @@ public class EmailTests
     [Fact]
     public void ValidateTakesTheLimitsInclusivelyAndReportsNullsAsMissing()
     {
-        Assert.Empty(EmailHelpers.Validate(new string('t', 50), null, new string('s', 50), new string('b', 4000)));
+        Assert.Empty(EmailHelpers.Validate(new string('t', EmailHelpers.MaxEmailLength), null, new string('s', EmailHelpers.MaxSubjectLength), new string('b', EmailHelpers.MaxBodyLength)));
         Assert.Equal(
             ["The to address must be less or equal to 50 characters in length"],
-            EmailHelpers.Validate(new string('t', 51), null, "s", "b"));
+            EmailHelpers.Validate(new string('t', EmailHelpers.MaxEmailLength + 1), null, "s", "b"));
         Assert.Equal(
             ["A to address is required for sending email", "A subject is required for sending email", "A body is required for sending email"],
             EmailHelpers.Validate(null, null, null, null));
