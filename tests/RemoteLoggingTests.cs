@@ -2,7 +2,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support.Logging;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Logging;
-using ProtoBuf;
 using Xunit;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
@@ -52,10 +51,7 @@ public class RemoteLoggingTests
 
         logger.Log(this, caught, Severity.Error);
 
-        using var stream = new MemoryStream();
-        Serializer.Serialize(stream, (LogRequestException)recorder.Calls[0].Args[0]);
-        stream.Position = 0;
-        var exception = Serializer.Deserialize<LogRequestException>(stream).Exception;
+        var exception = WireTests.RoundTrip((LogRequestException)recorder.Calls[0].Args[0]).Exception;
         Assert.Equal((typeof(InvalidOperationException).FullName, "outer", caught.StackTrace), (exception.Type, exception.Message, exception.StackTrace));
         Assert.Contains(nameof(AnExceptionTravelsWithItsTypeMessageStackTraceAndInnerException), exception.StackTrace);
         Assert.Equal((typeof(ArgumentException).FullName, "inner"), (exception.Inner.Type, exception.Inner.Message));

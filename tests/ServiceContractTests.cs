@@ -7,7 +7,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.Models;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.ELR;
 using Grpc.Core;
 using ProtoBuf.Grpc.Configuration;
-using ProtoBuf.Meta;
 using Xunit;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
@@ -56,13 +55,7 @@ public class ServiceContractTests
     public void EveryMessageKeepsItsValuesOnTheTransportsOfItsService()
     {
         var failures = new List<string>();
-        Func<Type, Func<object, object>> grpc = type => value =>
-        {
-            using var stream = new MemoryStream();
-            RuntimeTypeModel.Default.Serialize(stream, value);
-            stream.Position = 0;
-            return RuntimeTypeModel.Default.Deserialize(stream, null, type);
-        };
+        Func<Type, Func<object, object>> grpc = type => value => WireTests.RoundTrip(value, type);
         Func<Type, Func<object, object>> wcf = type => value =>
         {
             var serializer = new DataContractSerializer(type);

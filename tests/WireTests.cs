@@ -5,7 +5,7 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ELR;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Alerts;
-using ProtoBuf;
+using ProtoBuf.Meta;
 using Xunit;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
@@ -15,12 +15,17 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Tests;
 /// </summary>
 public class WireTests
 {
-    internal static T RoundTrip<T>(T value)
+    internal static T RoundTrip<T>(T value) => (T)RoundTrip(value, typeof(T));
+
+    /// <summary>
+    /// The same round trip for a type known only at run time.
+    /// </summary>
+    internal static object RoundTrip(object value, Type type)
     {
         using var stream = new MemoryStream();
-        Serializer.Serialize(stream, value);
+        RuntimeTypeModel.Default.Serialize(stream, value);
         stream.Position = 0;
-        return Serializer.Deserialize<T>(stream);
+        return RuntimeTypeModel.Default.Deserialize(stream, null, type);
     }
 
     [Fact]
