@@ -8,5 +8,5 @@ public static class HHLPSSLogCategories
     /// <summary>
     /// The general category, <see cref="DTO.Support.Logging.Category.General"/>.
     /// </summary>
-    public const short DEFAULT = 0;
+    public const short DEFAULT = (short)DTO.Support.Logging.Category.General;
 }
